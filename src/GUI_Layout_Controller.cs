@@ -256,11 +256,11 @@ public class GUI_Layout_Controller : MonoBehaviour
             }
             else if (Vertical_Boundary == Boundary.nearby_object) //if vertical boundary is nearby object
             {
-                Horizontal_Nearby_Object_Position = new Vector2(Horizontal_Nearby_Object.transform.position.x, Horizontal_Nearby_Object.transform.position.y); //fetch the position of the nearby object
-                Horizontal_Nearby_Object_Dimension = new Vector2(Horizontal_Nearby_Object.transform.localScale.x, Horizontal_Nearby_Object.transform.localScale.y); //fetch the dimension of the nearby object
+                Vertical_Nearby_Object_Position = new Vector2(Vertical_Nearby_Object.transform.position.x, Vertical_Nearby_Object.transform.position.y); //fetch the position of the nearby object
+                Vertical_Nearby_Object_Dimension = new Vector2(Vertical_Nearby_Object.transform.localScale.x, Vertical_Nearby_Object.transform.localScale.y); //fetch the dimension of the nearby object
                 // The upper edge of the reference object is used. The offset then moves this
                 // object further up.
-                Horizontal_Far_Edge = Horizontal_Nearby_Object_Position.y + (Horizontal_Nearby_Object_Dimension.y / 2); //find the far edge by object position add half of the height
+                Horizontal_Far_Edge = Vertical_Nearby_Object_Position.y + (Vertical_Nearby_Object_Dimension.y / 2); //find the far edge by object position add half of the height
                 Horizontal_Position = Horizontal_Far_Edge + (Actual_Screen_Dimension.y * Vertical_Offset);  //object position is far edge plus screen height scaled by the set offset
                 //align anchor on object scaled object to the far edge plus offset, and half of width or height : Unity anchor/pivot = center 
                 if (Anchoring_Point == Anchor_Type.upper_left || Anchoring_Point == Anchor_Type.upper_center || Anchoring_Point == Anchor_Type.upper_right)
@@ -301,11 +301,11 @@ public class GUI_Layout_Controller : MonoBehaviour
             }
             else if (Vertical_Boundary == Boundary.nearby_object) //if vertical boundary is nearby object
             {
-                Horizontal_Nearby_Object_Position = new Vector2(Horizontal_Nearby_Object.transform.position.x, Horizontal_Nearby_Object.transform.position.y); //fetch the position of the nearby object
-                Horizontal_Nearby_Object_Dimension = new Vector2(Horizontal_Nearby_Object.transform.localScale.x, Horizontal_Nearby_Object.transform.localScale.y); //fetch the dimension of the nearby object
+                Vertical_Nearby_Object_Position = new Vector2(Vertical_Nearby_Object.transform.position.x, Vertical_Nearby_Object.transform.position.y); //fetch the position of the nearby object
+                Vertical_Nearby_Object_Dimension = new Vector2(Vertical_Nearby_Object.transform.localScale.x, Vertical_Nearby_Object.transform.localScale.y); //fetch the dimension of the nearby object
                 // The lower edge of the reference object is used. The offset then moves this
                 // object further down.
-                Horizontal_Far_Edge = Horizontal_Nearby_Object_Position.y - (Horizontal_Nearby_Object_Dimension.y / 2); //find the far edge by object position subtract half of the height
+                Horizontal_Far_Edge = Vertical_Nearby_Object_Position.y - (Vertical_Nearby_Object_Dimension.y / 2); //find the far edge by object position subtract half of the height
                 Horizontal_Position = Horizontal_Far_Edge - (Actual_Screen_Dimension.y * Vertical_Offset);  //object position is far edge minus screen height scaled by the set offset
                 //align anchor on object scaled object to the far edge plus offset, and half of width or height : Unity anchor/pivot = center 
                 if (Anchoring_Point == Anchor_Type.upper_left || Anchoring_Point == Anchor_Type.upper_center || Anchoring_Point == Anchor_Type.upper_right)
