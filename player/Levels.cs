@@ -116,7 +116,7 @@ namespace Player
             var zoom = guiCam.AddComponent<GUI_Camera_Size_Zoom>();
             zoom.adjust_object_scale_to_screen_size_Controller = fit;
             zoom.minZoom = 150;
-            zoom.ZoomSpeed = 10;
+            zoom.ZoomSpeed = 50;
 
             var main = Obj("Main_Controller", null).AddComponent<trading_standards_Main_Controller>();
             var to = new[] { main.gameObject };
@@ -348,7 +348,7 @@ namespace Player
             carZoom.targetZoom = new float[] { 8, 4, 14 };
             carZoom.minZoom = new float[] { 3, 3, 3 };
             carZoom.maxZoom = new float[] { 15, 15, 15 };
-            carZoom.ZoomSpeed = 2;
+            carZoom.ZoomSpeed = 0.5f;
             var spinHolder = Obj("AutoSpinCamera_Script_0", rig);
             var autoSpin = spinHolder.AddComponent<AutoSpinCamera>();
             autoSpin.camHolder = spinHolder.transform;

@@ -10,8 +10,8 @@ namespace UnityEngine
 {
     public static class Engine
     {
-        /// <summary>Thirty frames a second.</summary>
-        public const float FrameTime = 1f / 30f;
+        /// <summary>Sixty frames a second.</summary>
+        public const float FrameTime = 1f / 60f;
         public static readonly List<GameObject> Objects = new List<GameObject>();
         public static readonly List<(Rect rect, Texture texture)> Drawn = new List<(Rect, Texture)>();
         public static string PendingLevel;
