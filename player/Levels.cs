@@ -171,7 +171,7 @@ namespace Player
 
             main.Legal_Rights_Menu = Obj("Legal_Rights_Menu", drag);
             for (int i = 0; i < 7; i++)
-                Go(Button($"Legal_Rights_Subject_{i}", main.Legal_Rights_Menu, -0.4f, 0.3f - 0.09f * i, 0.15f, 0.07f), "Change_Legal_Rights_SubMenu", i);
+                Go(Button($"Legal_Rights_Subject_{i}", main.Legal_Rights_Menu, -0.39f + 0.13f * i, 0.3f, 0.12f, 0.07f), "Change_Legal_Rights_SubMenu", i);
             main.Legal_Rights_Buying_From_Trader_Menu = Obj("Legal_Rights_Buying_From_Trader_Menu", drag);
             main.Legal_Rights_Buying_From_Trader_Pages = Pages("Legal_Rights_Buying_From_Trader_Pages", main.Legal_Rights_Buying_From_Trader_Menu, 2, "Buying from a trader");
             main.Legal_Rights_Buying_From_Trader_Next_Prev_Buttons = PrevNext("Legal_Rights_Buying_From_Trader_Next_Prev_Buttons", main.Legal_Rights_Buying_From_Trader_Menu);

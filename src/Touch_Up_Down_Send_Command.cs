@@ -245,8 +245,7 @@ public class Touch_Up_Down_Send_Command : MonoBehaviour
 								for (SendtoArray = 0; SendtoArray < Extensions.get_length(SendTo); SendtoArray++)
 								{
 									SendTo[SendtoArray].SendMessage(Touch_Same_FunctionName, Touch_Same_Boolean);
-									// The label reads Vector2 but the value logged is the boolean.
-									print(RuntimeServices.op_Addition("Vector2 = ", Touch_Same_Boolean));
+									print(RuntimeServices.op_Addition("Boolean = ", Touch_Same_Boolean));
 								}
 							}
 							else
