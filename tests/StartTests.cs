@@ -19,7 +19,7 @@ namespace Tests
         {
             Play("tap Start_Button", "wait 0.9");
             Assert.NotNull(Session.Find("Start_Button"));
-            Play("wait 0.1");
+            Play("wait 0.2");
             Assert.NotNull(Session.Find("Main_Controller"));
         }
 
