@@ -50,5 +50,17 @@ namespace Tests
             Assert.Contains("Index_Heading", index);
             for (int n = 1; n <= 10; n++) Assert.Contains($"Index_Button_{n}:", index);
         }
+    
+        [Fact]
+        public void UnknownCommandsNamesAndHiddenButtonsAreReportedAndPlayGoesOn()
+        {
+            var printed = Play("jump", "tap Nowhere", "show Nowhere", "wait x", "drag 1 2");
+            Assert.Contains("Unknown command 'jump'", printed);
+            Assert.Contains("Unknown name 'Nowhere'", printed);
+            Assert.Contains("Cannot read 'wait x'", printed);
+            Assert.Contains("Cannot read 'drag 1 2'", printed);
+            Assert.Contains("Home_Button is not on screen", Play("wait 7", "tap Home_Button"));
+            Assert.Equal(0, Main.ActiveMenu);
+        }
     }
 }
