@@ -370,12 +370,13 @@ namespace Player
             var parts = new GameObject[14][];
             var labels = new GameObject[14][];
             var labelGroup = Obj("Labels", rig);
-            labelGroup.AddComponent<Toggle_Labels>().ToggleLabels = new[] { Obj("ToggleLabels_0", labelGroup) };
+            var labelHolder = Obj("ToggleLabels_0", labelGroup);
+            labelGroup.AddComponent<Toggle_Labels>().ToggleLabels = new[] { labelHolder };
             for (int k = 0; k < 14; k++)
             {
                 float angle = k * (float)Math.PI / 7f;
                 parts[k] = Enumerable.Range(0, 2).Select(j => Part($"check{k + 1}_{j}", angle, 0.4f * j, k == 7 ? 2 : 1)).ToArray();
-                var label = Obj($"check{k + 1}_labels_0", labelGroup.GetComponent<Toggle_Labels>().ToggleLabels[0], text: $"Check {k + 1}");
+                var label = Obj($"check{k + 1}_labels_0", labelHolder, text: $"Check {k + 1}");
                 label.transform.position = parts[k][0].transform.position + new Vector3(0, 1, 0);
                 var look = label.AddComponent<lookatcamera>();
                 look.target = look.Cam1 = cam1.transform;

@@ -10,13 +10,6 @@ namespace Tests
         float Distance => -Obj("Cam1").transform.localPosition.z;
         static float Turned(float before, float after) => (after - before + 540) % 360 - 180;
 
-        static void Frame(params Touch[] touches)
-        {
-            Input.touches = touches;
-            Engine.Frame();
-            Input.touches = new Touch[0];
-        }
-
         [Fact]
         public void RotateButtonsTurnTheViewAndReleaseReturnsToSpin()
         {

@@ -33,6 +33,14 @@ namespace Tests
             return output.ToString();
         }
 
+        /// <summary>One frame with these fingers down, for what a single command cannot hold still to look at.</summary>
+        protected static void Frame(params Touch[] touches)
+        {
+            Input.touches = touches;
+            Engine.Frame();
+            Input.touches = new Touch[0];
+        }
+
         /// <summary>From the start page to the index, then the menu of that index button.</summary>
         protected string Open(int menu) => Play("wait 7", $"tap Index_Button_{menu}");
 

@@ -97,25 +97,18 @@ namespace Tests
             Assert.Equal("Diffuse", Shader("check6_0"));
         }
 
-        static void Frame(Vector2 at, TouchPhase phase)
-        {
-            Input.touches = new[] { new Touch { position = at, phase = phase } };
-            Engine.Frame();
-            Input.touches = new Touch[0];
-        }
-
         [Fact]
         public void HoldingAnElementButtonPulsesItsPartsUntilLetGo()
         {
             Open(3);
             Play("tap MOT_Options_Button", "tap MOT_Options_Topic_0");
             Vector2 at = Get<Camera>("GUI_Camera").WorldToScreenPoint(Obj("MOT_Element_3").transform.position);
-            Frame(at, TouchPhase.Began);
-            for (int i = 0; i < 20; i++) Frame(at, TouchPhase.Stationary);
+            Frame(new Touch { position = at, phase = TouchPhase.Began });
+            for (int i = 0; i < 20; i++) Frame(new Touch { position = at, phase = TouchPhase.Stationary });
             var pulsed = Material("check4_0").color;
             Assert.True(pulsed.r > 0.5f && pulsed.b < 0.5f, pulsed.ToString());
             Assert.Equal(0.5f, Material("check5_0").color.r);
-            Frame(at, TouchPhase.Ended);
+            Frame(new Touch { position = at, phase = TouchPhase.Ended });
             Play("wait 0.1");
             Assert.Equal(0.5f, Material("check4_0").color.r);
             Assert.Equal(3, Main.MOT_Current_Active_Element);
