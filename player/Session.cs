@@ -71,7 +71,8 @@ namespace Player
             for (int i = 0; i < count; i++) Frame(touches);
         }
 
-        static void Frame(params Touch[] touches)
+        /// <summary>One frame with these fingers down.</summary>
+        public static void Frame(params Touch[] touches)
         {
             Input.touches = touches;
             Engine.Frame();

@@ -34,12 +34,7 @@ namespace Tests
         }
 
         /// <summary>One frame with these fingers down, for what a single command cannot hold still to look at.</summary>
-        protected static void Frame(params Touch[] touches)
-        {
-            Input.touches = touches;
-            Engine.Frame();
-            Input.touches = new Touch[0];
-        }
+        protected static void Frame(params Touch[] touches) => Session.Frame(touches);
 
         /// <summary>From the start page to the index, then the menu of that index button.</summary>
         protected string Open(int menu) => Play("wait 7", $"tap Index_Button_{menu}");
