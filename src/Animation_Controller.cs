@@ -160,5 +160,10 @@ public class Animation_Controller : MonoBehaviour
 	{
 		animSpeed[0] = speed;
 		animation[anim[0].name].speed = animSpeed[0];
+		actualAnimSpeed[0] = animation[anim[0].name].speed;
+		if (speed > 0f)
+		{
+			ForwardPlayDirection[0] = true;
+		}
 	}
 }

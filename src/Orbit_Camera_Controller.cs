@@ -45,6 +45,13 @@ public class Orbit_Camera_Controller : MonoBehaviour
             // x and y rotation builds up.
             var Z = Mathf.Clamp(OrbitCentre.localEulerAngles.z, 0, 0);
             OrbitCentre.localEulerAngles = new Vector3(OrbitCentre.localEulerAngles.x, OrbitCentre.localEulerAngles.y, Z);
+
+            // A held tilt button keeps turning, so the tilt is kept within 320–400 as in the drag.
+            float TiltBump = 0;
+            if (OrbitCentre.localEulerAngles.x >= 180) { } else { TiltBump += 360; };
+            TiltBump += OrbitCentre.localEulerAngles.x;
+            var TiltX = Mathf.Clamp(TiltBump, 320, 400);
+            OrbitCentre.localEulerAngles = new Vector3(TiltX, OrbitCentre.localEulerAngles.y, OrbitCentre.localEulerAngles.z);
         }
 
         if (EnableManualOverride == true)

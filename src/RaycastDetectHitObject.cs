@@ -15,6 +15,8 @@ public class RaycastDetectHitObject : MonoBehaviour
         {
             if (Input.GetTouch(0).phase == TouchPhase.Began)
             {
+                // Cleared first, so a touch that begins off every Clicker has no object recorded.
+                ObjectID = 0;
                 Ray rayBegan = MainCamera.ScreenPointToRay(Input.GetTouch(0).position);
                 RaycastHit hitBegan = new RaycastHit();
 

@@ -41,8 +41,8 @@ public class c : MonoBehaviour
 		if (Highlight)
 		{
 			// Normalised 0 to 1 and back over duration seconds; e.g. duration 2 at time 3 gives 1
-			// / 2 = 0.5. A duration of 0 divides by zero.
-			float x = Mathf.PingPong(Time.time, duration) / duration;
+			// / 2 = 0.5. A duration of 0 shows the highlight colour steadily.
+			float x = duration > 0f ? Mathf.PingPong(Time.time, duration) / duration : 1f;
 			if (Extensions.get_length(gameObject.renderer.materials) > 0)
 			{
 				for (int i = 0; i < Extensions.get_length(gameObject.renderer.materials); i++)

@@ -24,6 +24,8 @@ namespace Tests
             Assert.InRange(Angles("OrbitCentre").x, 19, 21);
             Play("hold Rotate_Down 2");
             Assert.InRange(Angles("OrbitCentre").x, 339, 341);
+            Play("hold Rotate_Down 2");
+            Assert.Equal(320f, Angles("OrbitCentre").x, 2);
             Play("hold Rotate_Right 0.5", "tap Spin_Toggle");
             y = Angles("OrbitCentre").y;
             Play("wait 1");

@@ -167,6 +167,8 @@ namespace Tests
             var at = Get<Camera>("GUI_Camera").WorldToScreenPoint(Obj("Index_Button_1").transform.position);
             var printed = Play($"drag {at.x} {at.y} {at.x} {at.y + 300}");
             Assert.DoesNotContain("TouchSameObject", printed);
+            printed = Play($"drag {at.x} {at.y + 300} {at.x} {at.y}");
+            Assert.DoesNotContain("TouchSameObject", printed);
             Assert.Equal(0, Main.ActiveMenu);
         }
     }

@@ -129,6 +129,10 @@ namespace Tests
             controller.PlayForward(0);
             Assert.Contains("have finished playing one way and paused", Play("wait 3.1"));
             Assert.Equal((2f, 0f), (clips["jack"].time, clips["jack"].speed));
+            controller.PlayBackward(0);
+            Play("wait 4.1", "tap Jack_Up");
+            Assert.Contains("have finished playing one way and paused", Play("wait 4.1"));
+            Assert.Equal((2f, 0f), (clips["jack"].time, clips["jack"].speed));
 
             controller.PlayForward(1);
             Play("wait 2.1");
