@@ -144,14 +144,13 @@ namespace UnityEngine
         public TouchPhase phase;
     }
 
-    /// <summary>The host sets the touches and axes for each frame.</summary>
+    /// <summary>The host sets the touches for each frame. There is no axis device, so every axis reads 0.</summary>
     public static class Input
     {
         public static Touch[] touches = new Touch[0];
-        public static readonly Dictionary<string, float> axes = new Dictionary<string, float>();
         public static int touchCount => touches.Length;
         public static Touch GetTouch(int index) => touches[index];
-        public static float GetAxis(string axisName) => axes.TryGetValue(axisName, out var v) ? v : 0f;
+        public static float GetAxis(string axisName) => 0f;
     }
 
     public static class Time
