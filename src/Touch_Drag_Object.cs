@@ -45,7 +45,7 @@ public class Touch_Drag_Object : MonoBehaviour
 
 	public virtual void Start()
 	{
-		ScreenSize = new Vector2((float)Screen.width, (float)Screen.height);
+		ScreenSize = new Vector2(Screen.width, Screen.height);
 	}
 
 	public virtual void Update()

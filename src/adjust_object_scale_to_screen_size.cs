@@ -22,8 +22,8 @@ public class adjust_object_scale_to_screen_size : MonoBehaviour
 
 	public virtual void Update()
 	{
-		width = (float)Screen.width;
-		height = (float)Screen.height;
+		width = Screen.width;
+		height = Screen.height;
 		Vector3 scale = transform.localScale;
 		scale.x = width;
 		transform.localScale = scale;

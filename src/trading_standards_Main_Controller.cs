@@ -200,7 +200,7 @@ public class trading_standards_Main_Controller : MonoBehaviour
         this.Restart_All();
         this.LoadNextMenu();
         this.adjust_object_scale_to_screen_size_Controller.Match_GUI_Cam_To_Screen_Size = true;
-        ((Behaviour)this.GUI_Camera_Size_Zoom_Controller).enabled = false;
+        this.GUI_Camera_Size_Zoom_Controller.enabled = false;
     }
     public virtual void Restart_All()
     {
@@ -218,7 +218,7 @@ public class trading_standards_Main_Controller : MonoBehaviour
         this.Total_YES_Answers = 0;
         this.Total_NO_Answers = 0;
         this.list = 0;
-        while (this.list < ((Array)this.Checklist_Interactive_List_Status).Length)
+        while (this.list < this.Checklist_Interactive_List_Status.Length)
         {
             this.Checklist_Interactive_List_Status[this.list] = 0;
             this.list++;
@@ -229,7 +229,7 @@ public class trading_standards_Main_Controller : MonoBehaviour
         this.Spearhead_Logo.SetActive(false);
         this.PRIVALIO_logo.SetActive(false);
         this.list = 0;
-        while (this.list < ((Array)this.White_Border_Frame).Length)
+        while (this.list < this.White_Border_Frame.Length)
         {
             this.White_Border_Frame[this.list].SetActive(false);
             this.list++;
@@ -257,7 +257,7 @@ public class trading_standards_Main_Controller : MonoBehaviour
         this.Checklist_Interactive_List.SetActive(false);
         this.Checklist_Interactive_List_Score_Window.SetActive(false);
         this.list = 0;
-        while (this.list < ((Array)this.About_Page).Length)
+        while (this.list < this.About_Page.Length)
         {
             this.About_Page[this.list].SetActive(false);
             this.list++;
@@ -265,7 +265,7 @@ public class trading_standards_Main_Controller : MonoBehaviour
         this.Cost_Of_Motoring_Next_Prev_Buttons[0].SetActive(false);
         this.Cost_Of_Motoring_Next_Prev_Buttons[1].SetActive(false);
         this.list = 0;
-        while (this.list < ((Array)this.Cost_Of_Motoring_Pages).Length)
+        while (this.list < this.Cost_Of_Motoring_Pages.Length)
         {
             this.Cost_Of_Motoring_Pages[this.list].SetActive(false);
             this.list++;
@@ -273,7 +273,7 @@ public class trading_standards_Main_Controller : MonoBehaviour
         this.Buying_Your_Vehicle_Next_Prev_Buttons[0].SetActive(false);
         this.Buying_Your_Vehicle_Next_Prev_Buttons[1].SetActive(false);
         this.list = 0;
-        while (this.list < ((Array)this.Buying_Your_Vehicle_Pages).Length)
+        while (this.list < this.Buying_Your_Vehicle_Pages.Length)
         {
             this.Buying_Your_Vehicle_Pages[this.list].SetActive(false);
             this.list++;
@@ -281,7 +281,7 @@ public class trading_standards_Main_Controller : MonoBehaviour
         this.Things_To_Look_Out_For_Next_Prev_Buttons[0].SetActive(false);
         this.Things_To_Look_Out_For_Next_Prev_Buttons[1].SetActive(false);
         this.list = 0;
-        while (this.list < ((Array)this.Things_To_Look_Out_For_Pages).Length)
+        while (this.list < this.Things_To_Look_Out_For_Pages.Length)
         {
             this.Things_To_Look_Out_For_Pages[this.list].SetActive(false);
             this.list++;
@@ -289,7 +289,7 @@ public class trading_standards_Main_Controller : MonoBehaviour
         this.Legal_Rights_Buying_From_Trader_Next_Prev_Buttons[0].SetActive(false);
         this.Legal_Rights_Buying_From_Trader_Next_Prev_Buttons[1].SetActive(false);
         this.list = 0;
-        while (this.list < ((Array)this.Legal_Rights_Buying_From_Trader_Pages).Length)
+        while (this.list < this.Legal_Rights_Buying_From_Trader_Pages.Length)
         {
             this.Legal_Rights_Buying_From_Trader_Pages[this.list].SetActive(false);
             this.list++;
@@ -297,7 +297,7 @@ public class trading_standards_Main_Controller : MonoBehaviour
         this.Dealing_With_Problems_Next_Prev_Buttons[0].SetActive(false);
         this.Dealing_With_Problems_Next_Prev_Buttons[1].SetActive(false);
         this.list = 0;
-        while (this.list < ((Array)this.Dealing_With_Problems_Pages).Length)
+        while (this.list < this.Dealing_With_Problems_Pages.Length)
         {
             this.Dealing_With_Problems_Pages[this.list].SetActive(false);
             this.list++;
@@ -305,7 +305,7 @@ public class trading_standards_Main_Controller : MonoBehaviour
         this.Common_Problems_Next_Prev_Buttons[0].SetActive(false);
         this.Common_Problems_Next_Prev_Buttons[1].SetActive(false);
         this.list = 0;
-        while (this.list < ((Array)this.Common_Problems_Pages).Length)
+        while (this.list < this.Common_Problems_Pages.Length)
         {
             this.Common_Problems_Pages[this.list].SetActive(false);
             this.list++;
@@ -313,7 +313,7 @@ public class trading_standards_Main_Controller : MonoBehaviour
         this.Checklist_Initial_Warnings_Next_Prev_Buttons[0].SetActive(false);
         this.Checklist_Initial_Warnings_Next_Prev_Buttons[1].SetActive(false);
         this.list = 0;
-        while (this.list < ((Array)this.Checklist_Initial_Warnings_Pages).Length)
+        while (this.list < this.Checklist_Initial_Warnings_Pages.Length)
         {
             this.Checklist_Initial_Warnings_Pages[this.list].SetActive(false);
             this.list++;
@@ -321,19 +321,19 @@ public class trading_standards_Main_Controller : MonoBehaviour
         this.Checklist_Interactive_List_Next_Prev_Buttons[0].SetActive(false);
         this.Checklist_Interactive_List_Next_Prev_Buttons[1].SetActive(false);
         this.list = 0;
-        while (this.list < ((Array)this.Checklist_Interactive_List_Pages).Length)
+        while (this.list < this.Checklist_Interactive_List_Pages.Length)
         {
             this.Checklist_Interactive_List_Pages[this.list].SetActive(false);
             this.list++;
         }
         this.list = 0;
-        while (this.list < ((Array)this.Checklist_Interactive_List_YES_Ticks).Length)
+        while (this.list < this.Checklist_Interactive_List_YES_Ticks.Length)
         {
             this.Checklist_Interactive_List_YES_Ticks[this.list].SetActive(false);
             this.list++;
         }
         this.list = 0;
-        while (this.list < ((Array)this.Checklist_Interactive_List_NO_Ticks).Length)
+        while (this.list < this.Checklist_Interactive_List_NO_Ticks.Length)
         {
             this.Checklist_Interactive_List_NO_Ticks[this.list].SetActive(true);
             this.list++;
@@ -404,7 +404,7 @@ public class trading_standards_Main_Controller : MonoBehaviour
                 // screen, and LoadNextMenu applies the request. Clearing splash_screen_ON stops
                 // this block from firing again while the timer stays negative.
                 this.ChangeMenu(0);
-                ((Behaviour)this.GUI_Camera).enabled = true;
+                this.GUI_Camera.enabled = true;
                 this.splash_screen_ON = false;
                 this.Restart_All();
                 this.LoadNextMenu();
@@ -544,7 +544,7 @@ public class trading_standards_Main_Controller : MonoBehaviour
             this.splash_screen_ON = true;
             this.SplashScreenTimer = this.SplashScreenMaxTime;
             this.adjust_object_scale_to_screen_size_Controller.Match_GUI_Cam_To_Screen_Size = true;
-            ((Behaviour)this.GUI_Camera_Size_Zoom_Controller).enabled = false;
+            this.GUI_Camera_Size_Zoom_Controller.enabled = false;
         }
         if (this.RequestedMenu == 0)
         {
@@ -558,7 +558,7 @@ public class trading_standards_Main_Controller : MonoBehaviour
             this.Index_Menu_Buttons.SetActive(true);
             this.Solid_White_Background.SetActive(true);
             this.adjust_object_scale_to_screen_size_Controller.Match_GUI_Cam_To_Screen_Size = false;
-            ((Behaviour)this.GUI_Camera_Size_Zoom_Controller).enabled = true;
+            this.GUI_Camera_Size_Zoom_Controller.enabled = true;
         }
         if (this.RequestedMenu == 1)
         {
@@ -569,7 +569,7 @@ public class trading_standards_Main_Controller : MonoBehaviour
             this.Spearhead_Logo.SetActive(true);
             this.PRIVALIO_logo.SetActive(true);
             this.list = 0;
-            while (this.list < ((Array)this.White_Border_Frame).Length)
+            while (this.list < this.White_Border_Frame.Length)
             {
                 this.White_Border_Frame[this.list].SetActive(true);
                 this.list++;
@@ -592,7 +592,7 @@ public class trading_standards_Main_Controller : MonoBehaviour
             }
             this.Check_Next_Prev_Buttons();
             this.adjust_object_scale_to_screen_size_Controller.Match_GUI_Cam_To_Screen_Size = false;
-            ((Behaviour)this.GUI_Camera_Size_Zoom_Controller).enabled = true;
+            this.GUI_Camera_Size_Zoom_Controller.enabled = true;
         }
         if (this.RequestedMenu == 2)
         {
@@ -603,7 +603,7 @@ public class trading_standards_Main_Controller : MonoBehaviour
             this.Spearhead_Logo.SetActive(true);
             this.PRIVALIO_logo.SetActive(true);
             this.list = 0;
-            while (this.list < ((Array)this.White_Border_Frame).Length)
+            while (this.list < this.White_Border_Frame.Length)
             {
                 this.White_Border_Frame[this.list].SetActive(true);
                 this.list++;
@@ -626,14 +626,14 @@ public class trading_standards_Main_Controller : MonoBehaviour
             }
             this.Check_Next_Prev_Buttons();
             this.adjust_object_scale_to_screen_size_Controller.Match_GUI_Cam_To_Screen_Size = false;
-            ((Behaviour)this.GUI_Camera_Size_Zoom_Controller).enabled = true;
+            this.GUI_Camera_Size_Zoom_Controller.enabled = true;
         }
         if (this.RequestedMenu == 3)
         {
             // Only the 3D walkthrough (menu 3) and the splash hand scaling to the screen-size
             // matcher. Every other menu uses the camera zoom controller instead.
             this.adjust_object_scale_to_screen_size_Controller.Match_GUI_Cam_To_Screen_Size = true;
-            ((Behaviour)this.GUI_Camera_Size_Zoom_Controller).enabled = false;
+            this.GUI_Camera_Size_Zoom_Controller.enabled = false;
             this.Lower_Menu_Bar.SetActive(true);
             this.Lower_Menu_Bar_Title.GetComponent<TextMesh>().text = this.Lower_Menu_Bar_Title_Text[this.ActiveMenu];
             this.Home_Button.SetActive(true);
@@ -768,7 +768,7 @@ public class trading_standards_Main_Controller : MonoBehaviour
             this.Spearhead_Logo.SetActive(true);
             this.PRIVALIO_logo.SetActive(true);
             this.list = 0;
-            while (this.list < ((Array)this.White_Border_Frame).Length)
+            while (this.list < this.White_Border_Frame.Length)
             {
                 this.White_Border_Frame[this.list].SetActive(true);
                 this.list++;
@@ -792,7 +792,7 @@ public class trading_standards_Main_Controller : MonoBehaviour
             }
             this.Check_Next_Prev_Buttons();
             this.adjust_object_scale_to_screen_size_Controller.Match_GUI_Cam_To_Screen_Size = false;
-            ((Behaviour)this.GUI_Camera_Size_Zoom_Controller).enabled = true;
+            this.GUI_Camera_Size_Zoom_Controller.enabled = true;
         }
         if (this.RequestedMenu == 5)
         {
@@ -803,7 +803,7 @@ public class trading_standards_Main_Controller : MonoBehaviour
             this.Spearhead_Logo.SetActive(true);
             this.PRIVALIO_logo.SetActive(true);
             this.list = 0;
-            while (this.list < ((Array)this.White_Border_Frame).Length)
+            while (this.list < this.White_Border_Frame.Length)
             {
                 this.White_Border_Frame[this.list].SetActive(true);
                 this.list++;
@@ -874,7 +874,7 @@ public class trading_standards_Main_Controller : MonoBehaviour
                 }
             }
             this.adjust_object_scale_to_screen_size_Controller.Match_GUI_Cam_To_Screen_Size = false;
-            ((Behaviour)this.GUI_Camera_Size_Zoom_Controller).enabled = true;
+            this.GUI_Camera_Size_Zoom_Controller.enabled = true;
         }
         if (this.RequestedMenu == 6)
         {
@@ -885,7 +885,7 @@ public class trading_standards_Main_Controller : MonoBehaviour
             this.Spearhead_Logo.SetActive(true);
             this.PRIVALIO_logo.SetActive(true);
             this.list = 0;
-            while (this.list < ((Array)this.White_Border_Frame).Length)
+            while (this.list < this.White_Border_Frame.Length)
             {
                 this.White_Border_Frame[this.list].SetActive(true);
                 this.list++;
@@ -895,7 +895,7 @@ public class trading_standards_Main_Controller : MonoBehaviour
             // Entering this menu always restarts the flowchart at its root question.
             this.Flowchart_T0();
             this.adjust_object_scale_to_screen_size_Controller.Match_GUI_Cam_To_Screen_Size = false;
-            ((Behaviour)this.GUI_Camera_Size_Zoom_Controller).enabled = true;
+            this.GUI_Camera_Size_Zoom_Controller.enabled = true;
         }
         if (this.RequestedMenu == 7)
         {
@@ -906,7 +906,7 @@ public class trading_standards_Main_Controller : MonoBehaviour
             this.Spearhead_Logo.SetActive(true);
             this.PRIVALIO_logo.SetActive(true);
             this.list = 0;
-            while (this.list < ((Array)this.White_Border_Frame).Length)
+            while (this.list < this.White_Border_Frame.Length)
             {
                 this.White_Border_Frame[this.list].SetActive(true);
                 this.list++;
@@ -929,7 +929,7 @@ public class trading_standards_Main_Controller : MonoBehaviour
             }
             this.Check_Next_Prev_Buttons();
             this.adjust_object_scale_to_screen_size_Controller.Match_GUI_Cam_To_Screen_Size = false;
-            ((Behaviour)this.GUI_Camera_Size_Zoom_Controller).enabled = true;
+            this.GUI_Camera_Size_Zoom_Controller.enabled = true;
         }
         if (this.RequestedMenu == 8)
         {
@@ -940,7 +940,7 @@ public class trading_standards_Main_Controller : MonoBehaviour
             this.Spearhead_Logo.SetActive(true);
             this.PRIVALIO_logo.SetActive(true);
             this.list = 0;
-            while (this.list < ((Array)this.White_Border_Frame).Length)
+            while (this.list < this.White_Border_Frame.Length)
             {
                 this.White_Border_Frame[this.list].SetActive(true);
                 this.list++;
@@ -963,7 +963,7 @@ public class trading_standards_Main_Controller : MonoBehaviour
             }
             this.Check_Next_Prev_Buttons();
             this.adjust_object_scale_to_screen_size_Controller.Match_GUI_Cam_To_Screen_Size = false;
-            ((Behaviour)this.GUI_Camera_Size_Zoom_Controller).enabled = true;
+            this.GUI_Camera_Size_Zoom_Controller.enabled = true;
         }
         if (this.RequestedMenu == 9)
         {
@@ -974,7 +974,7 @@ public class trading_standards_Main_Controller : MonoBehaviour
             this.Spearhead_Logo.SetActive(true);
             this.PRIVALIO_logo.SetActive(true);
             this.list = 0;
-            while (this.list < ((Array)this.White_Border_Frame).Length)
+            while (this.list < this.White_Border_Frame.Length)
             {
                 this.White_Border_Frame[this.list].SetActive(true);
                 this.list++;
@@ -1028,7 +1028,7 @@ public class trading_standards_Main_Controller : MonoBehaviour
                 this.Checklist_Interactive_List_Score_Verdict_Textholder.SetActive(true);
             }
             this.adjust_object_scale_to_screen_size_Controller.Match_GUI_Cam_To_Screen_Size = false;
-            ((Behaviour)this.GUI_Camera_Size_Zoom_Controller).enabled = true;
+            this.GUI_Camera_Size_Zoom_Controller.enabled = true;
         }
         if (this.RequestedMenu == 10)
         {
@@ -1039,20 +1039,20 @@ public class trading_standards_Main_Controller : MonoBehaviour
             this.Spearhead_Logo.SetActive(true);
             this.PRIVALIO_logo.SetActive(true);
             this.list = 0;
-            while (this.list < ((Array)this.White_Border_Frame).Length)
+            while (this.list < this.White_Border_Frame.Length)
             {
                 this.White_Border_Frame[this.list].SetActive(true);
                 this.list++;
             }
             this.Solid_White_Background.SetActive(true);
             this.list = 0;
-            while (this.list < ((Array)this.About_Page).Length)
+            while (this.list < this.About_Page.Length)
             {
                 this.About_Page[this.list].SetActive(true);
                 this.list++;
             }
             this.adjust_object_scale_to_screen_size_Controller.Match_GUI_Cam_To_Screen_Size = false;
-            ((Behaviour)this.GUI_Camera_Size_Zoom_Controller).enabled = true;
+            this.GUI_Camera_Size_Zoom_Controller.enabled = true;
         }
     }
     /// <summary>
