@@ -29,9 +29,8 @@ public class AutoSpinCamera : MonoBehaviour
 			// and Rotation (0,1,0), that is 10°/s about y.
 			camHolder.Rotate(Rotation * Time.deltaTime * RotateSpeedMultiplier * 2f);
 			// Clamping to [0,0] always zeroes the roll, so the holder never tilts sideways.
-			float num = Mathf.Clamp(camHolder.localEulerAngles.z, 0f, 0f);
 			Vector3 localEulerAngles = camHolder.localEulerAngles;
-			localEulerAngles.z = num;
+			localEulerAngles.z = Mathf.Clamp(camHolder.localEulerAngles.z, 0f, 0f);
 			camHolder.localEulerAngles = localEulerAngles;
 		}
 	}

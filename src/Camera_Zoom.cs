@@ -39,16 +39,14 @@ public class Camera_Zoom : MonoBehaviour
 	public virtual void Awake()
 	{
 		Vector3 localPosition = this.gameObject.transform.localPosition;
-		float z = -startZoom;
-		localPosition.z = z;
+		localPosition.z = -startZoom;
 		this.gameObject.transform.localPosition = localPosition;
 	}
 
 	public virtual void Reset()
 	{
 		Vector3 localPosition = this.gameObject.transform.localPosition;
-		float z = -startZoom;
-		localPosition.z = z;
+		localPosition.z = -startZoom;
 		this.gameObject.transform.localPosition = localPosition;
 	}
 
@@ -62,16 +60,14 @@ public class Camera_Zoom : MonoBehaviour
 			{
 				print("zoom " + -this.gameObject.transform.localPosition.z + " too close to " + targetZoom[ZoomMode] + " limit");
 				Vector3 localPosition = this.gameObject.transform.localPosition;
-				float z = this.gameObject.transform.localPosition.z - Time.deltaTime * ZoomSpeed * 2f;
-				localPosition.z = z;
+				localPosition.z = this.gameObject.transform.localPosition.z - Time.deltaTime * ZoomSpeed * 2f;
 				this.gameObject.transform.localPosition = localPosition;
 			}
 			if (-this.gameObject.transform.localPosition.z > targetZoom[ZoomMode] + 0.01f)
 			{
 				print("zoom " + -this.gameObject.transform.localPosition.z + " too far from " + targetZoom[ZoomMode] + " limit");
 				Vector3 localPosition2 = this.gameObject.transform.localPosition;
-				float z2 = this.gameObject.transform.localPosition.z + Time.deltaTime * ZoomSpeed * 2f;
-				localPosition2.z = z2;
+				localPosition2.z = this.gameObject.transform.localPosition.z + Time.deltaTime * ZoomSpeed * 2f;
 				this.gameObject.transform.localPosition = localPosition2;
 			}
 			else if (-this.gameObject.transform.localPosition.z > targetZoom[ZoomMode] - 0.01f)
@@ -91,24 +87,20 @@ public class Camera_Zoom : MonoBehaviour
 			{
 				print("zoom " + -this.gameObject.transform.localPosition.z + " too close to " + minZoom[ZoomMode] + " limit");
 				Vector3 localPosition3 = this.gameObject.transform.localPosition;
-				float z3 = this.gameObject.transform.localPosition.z - Time.deltaTime * ZoomSpeed * 2f;
-				localPosition3.z = z3;
+				localPosition3.z = this.gameObject.transform.localPosition.z - Time.deltaTime * ZoomSpeed * 2f;
 				this.gameObject.transform.localPosition = localPosition3;
-				float num = Mathf.Clamp(this.gameObject.transform.localPosition.z, -maxZoom[ZoomMode], -minZoom[ZoomMode]);
 				Vector3 localPosition4 = this.gameObject.transform.localPosition;
-				localPosition4.z = num;
+				localPosition4.z = Mathf.Clamp(this.gameObject.transform.localPosition.z, -maxZoom[ZoomMode], -minZoom[ZoomMode]);
 				this.gameObject.transform.localPosition = localPosition4;
 			}
 			if (-this.gameObject.transform.localPosition.z > maxZoom[ZoomMode])
 			{
 				print("zoom " + -this.gameObject.transform.localPosition.z + " too far from " + maxZoom[ZoomMode] + " limit");
 				Vector3 localPosition5 = this.gameObject.transform.localPosition;
-				float z4 = this.gameObject.transform.localPosition.z + Time.deltaTime * ZoomSpeed * 2f;
-				localPosition5.z = z4;
+				localPosition5.z = this.gameObject.transform.localPosition.z + Time.deltaTime * ZoomSpeed * 2f;
 				this.gameObject.transform.localPosition = localPosition5;
-				float num2 = Mathf.Clamp(this.gameObject.transform.localPosition.z, -maxZoom[ZoomMode], -minZoom[ZoomMode]);
 				Vector3 localPosition6 = this.gameObject.transform.localPosition;
-				localPosition6.z = num2;
+				localPosition6.z = Mathf.Clamp(this.gameObject.transform.localPosition.z, -maxZoom[ZoomMode], -minZoom[ZoomMode]);
 				this.gameObject.transform.localPosition = localPosition6;
 			}
 		}
@@ -131,12 +123,10 @@ public class Camera_Zoom : MonoBehaviour
 		if (!autoZooming)
 		{
 			Vector3 localPosition = this.gameObject.transform.localPosition;
-			float z = this.gameObject.transform.localPosition.z + Time.deltaTime * ZoomSpeed * 2f;
-			localPosition.z = z;
+			localPosition.z = this.gameObject.transform.localPosition.z + Time.deltaTime * ZoomSpeed * 2f;
 			this.gameObject.transform.localPosition = localPosition;
-			float num = Mathf.Clamp(this.gameObject.transform.localPosition.z, -maxZoom[ZoomMode], -minZoom[ZoomMode]);
 			Vector3 localPosition2 = this.gameObject.transform.localPosition;
-			localPosition2.z = num;
+			localPosition2.z = Mathf.Clamp(this.gameObject.transform.localPosition.z, -maxZoom[ZoomMode], -minZoom[ZoomMode]);
 			this.gameObject.transform.localPosition = localPosition2;
 			print(this.gameObject.transform.localPosition.z);
 		}
@@ -147,12 +137,10 @@ public class Camera_Zoom : MonoBehaviour
 		if (!autoZooming)
 		{
 			Vector3 localPosition = this.gameObject.transform.localPosition;
-			float z = this.gameObject.transform.localPosition.z - Time.deltaTime * ZoomSpeed * 2f;
-			localPosition.z = z;
+			localPosition.z = this.gameObject.transform.localPosition.z - Time.deltaTime * ZoomSpeed * 2f;
 			this.gameObject.transform.localPosition = localPosition;
-			float num = Mathf.Clamp(this.gameObject.transform.localPosition.z, -maxZoom[ZoomMode], -minZoom[ZoomMode]);
 			Vector3 localPosition2 = this.gameObject.transform.localPosition;
-			localPosition2.z = num;
+			localPosition2.z = Mathf.Clamp(this.gameObject.transform.localPosition.z, -maxZoom[ZoomMode], -minZoom[ZoomMode]);
 			this.gameObject.transform.localPosition = localPosition2;
 			print(this.gameObject.transform.localPosition.z);
 		}
@@ -171,12 +159,10 @@ public class Camera_Zoom : MonoBehaviour
 			// the camera moves 4 units closer.
 			float num = moveFactor * (a2.magnitude - a.magnitude);
 			Vector3 localPosition = this.gameObject.transform.localPosition;
-			float z = this.gameObject.transform.localPosition.z - num * ZoomSpeed * 2f;
-			localPosition.z = z;
+			localPosition.z = this.gameObject.transform.localPosition.z - num * ZoomSpeed * 2f;
 			this.gameObject.transform.localPosition = localPosition;
-			float num2 = Mathf.Clamp(this.gameObject.transform.localPosition.z, -maxZoom[ZoomMode], -minZoom[ZoomMode]);
 			Vector3 localPosition2 = this.gameObject.transform.localPosition;
-			localPosition2.z = num2;
+			localPosition2.z = Mathf.Clamp(this.gameObject.transform.localPosition.z, -maxZoom[ZoomMode], -minZoom[ZoomMode]);
 			this.gameObject.transform.localPosition = localPosition2;
 		}
 	}

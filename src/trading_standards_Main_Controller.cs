@@ -445,15 +445,14 @@ public class trading_standards_Main_Controller : MonoBehaviour
     }
     public virtual void Override_MOT_Options_Menu(bool command)
     {
-        // f is always true, so a true command turns the submenu on. A false command turns it off
-        // and clears the requested topic, the same as closing via Toggle_MOT_Options_Menu.
-        bool f = true;
+        // A true command turns the submenu on. A false command turns it off and clears the
+        // requested topic, the same as closing via Toggle_MOT_Options_Menu.
         if (command == false)
         {
             this.MOT_Options_SubMenu_ON = false;
             this.Change_MOT_Options_Menu(-1);
         }
-        if (command == f)
+        if (command == true)
         {
             this.MOT_Options_SubMenu_ON = true;
         }
@@ -471,14 +470,12 @@ public class trading_standards_Main_Controller : MonoBehaviour
     }
     public virtual void Override_MOT_Inspect_Element_Window(bool command)
     {
-        // f is always true. The window flag follows the command exactly and takes effect on the
-        // next LoadNextMenu.
-        bool f = true;
+        // The window flag follows the command exactly and takes effect on the next LoadNextMenu.
         if (command == false)
         {
             this.Inspect_Element_Window_ON = false;
         }
-        if (command == f)
+        if (command == true)
         {
             this.Inspect_Element_Window_ON = true;
         }
