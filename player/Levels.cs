@@ -362,7 +362,7 @@ namespace Player
             {
                 var p = Box(name, rig, 1.5f * (float)Math.Cos(angle), height, 0.5f, 0.5f, z: 2f * (float)Math.Sin(angle), materials: materials);
                 p.AddComponent<Visibility_Controller>().TransparentShader = Transparent;
-                var pulse = p.AddComponent<c>();
+                var pulse = p.AddComponent<Highlight_Controller>();
                 pulse.highlightcolour = new Color(1, 1, 0);
                 pulse.duration = 1;
                 return p;

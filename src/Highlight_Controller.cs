@@ -7,7 +7,7 @@ using UnityScript.Lang;
 /// set, and restores it otherwise.
 /// </summary>
 [System.Serializable]
-public class c : MonoBehaviour
+public class Highlight_Controller : MonoBehaviour
 {
 	public Color[] startcolour;
 
