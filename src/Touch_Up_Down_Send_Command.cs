@@ -12,7 +12,7 @@ public class Touch_Up_Down_Send_Command : MonoBehaviour
 {
 	public GameObject[] SendTo;
 
-	private int SendtoArray;
+	private int SendToIndex;
 
 	public string Touch_Start_FunctionName;
 
@@ -86,9 +86,9 @@ public class Touch_Up_Down_Send_Command : MonoBehaviour
 				print("Touch_Start_StringMessage != null");
 				// An empty SendTo sends nothing; a null element throws and stops the remaining
 				// sends.
-				for (SendtoArray = 0; SendtoArray < Extensions.get_length(SendTo); SendtoArray++)
+				for (SendToIndex = 0; SendToIndex < Extensions.get_length(SendTo); SendToIndex++)
 				{
-					SendTo[SendtoArray].SendMessage(Touch_Start_FunctionName, Touch_Start_StringMessage);
+					SendTo[SendToIndex].SendMessage(Touch_Start_FunctionName, Touch_Start_StringMessage);
 				}
 				print(RuntimeServices.op_Addition("message = ", Touch_Start_StringMessage));
 			}
@@ -97,9 +97,9 @@ public class Touch_Up_Down_Send_Command : MonoBehaviour
 				if (Send_Touch_Start_Integer)
 				{
 					print("Touch_Start_Integer >= 0");
-					for (SendtoArray = 0; SendtoArray < Extensions.get_length(SendTo); SendtoArray++)
+					for (SendToIndex = 0; SendToIndex < Extensions.get_length(SendTo); SendToIndex++)
 					{
-						SendTo[SendtoArray].SendMessage(Touch_Start_FunctionName, Touch_Start_Integer);
+						SendTo[SendToIndex].SendMessage(Touch_Start_FunctionName, Touch_Start_Integer);
 						print(RuntimeServices.op_Addition("int = ", Touch_Start_Integer));
 					}
 				}
@@ -108,9 +108,9 @@ public class Touch_Up_Down_Send_Command : MonoBehaviour
 					if (Send_Touch_Start_Float)
 					{
 						print("Touch_Start_Float >= 0");
-						for (SendtoArray = 0; SendtoArray < Extensions.get_length(SendTo); SendtoArray++)
+						for (SendToIndex = 0; SendToIndex < Extensions.get_length(SendTo); SendToIndex++)
 						{
-							SendTo[SendtoArray].SendMessage(Touch_Start_FunctionName, Touch_Start_Float);
+							SendTo[SendToIndex].SendMessage(Touch_Start_FunctionName, Touch_Start_Float);
 							print(RuntimeServices.op_Addition("Float = ", Touch_Start_Float));
 						}
 					}
@@ -121,9 +121,9 @@ public class Touch_Up_Down_Send_Command : MonoBehaviour
 						if (!(Send_Touch_Start_String) && !(Send_Touch_Start_Integer) && !(Send_Touch_Start_Float))
 						{
 							print("only function");
-							for (SendtoArray = 0; SendtoArray < Extensions.get_length(SendTo); SendtoArray++)
+							for (SendToIndex = 0; SendToIndex < Extensions.get_length(SendTo); SendToIndex++)
 							{
-								SendTo[SendtoArray].SendMessage(Touch_Start_FunctionName);
+								SendTo[SendToIndex].SendMessage(Touch_Start_FunctionName);
 							}
 						}
 					}
@@ -143,9 +143,9 @@ public class Touch_Up_Down_Send_Command : MonoBehaviour
 			if (Send_Touch_End_String)
 			{
 				print("Touch_End_StringMessage != null");
-				for (SendtoArray = 0; SendtoArray < Extensions.get_length(SendTo); SendtoArray++)
+				for (SendToIndex = 0; SendToIndex < Extensions.get_length(SendTo); SendToIndex++)
 				{
-					SendTo[SendtoArray].SendMessage(Touch_End_FunctionName, Touch_End_StringMessage);
+					SendTo[SendToIndex].SendMessage(Touch_End_FunctionName, Touch_End_StringMessage);
 					print(RuntimeServices.op_Addition("message = ", Touch_End_StringMessage));
 				}
 			}
@@ -154,9 +154,9 @@ public class Touch_Up_Down_Send_Command : MonoBehaviour
 				if (Send_Touch_End_Integer)
 				{
 					print("Touch_End_Integer >= 0");
-					for (SendtoArray = 0; SendtoArray < Extensions.get_length(SendTo); SendtoArray++)
+					for (SendToIndex = 0; SendToIndex < Extensions.get_length(SendTo); SendToIndex++)
 					{
-						SendTo[SendtoArray].SendMessage(Touch_End_FunctionName, Touch_End_Integer);
+						SendTo[SendToIndex].SendMessage(Touch_End_FunctionName, Touch_End_Integer);
 						print(RuntimeServices.op_Addition("int = ", Touch_End_Integer));
 					}
 				}
@@ -165,9 +165,9 @@ public class Touch_Up_Down_Send_Command : MonoBehaviour
 					if (Send_Touch_End_Float)
 					{
 						print("Touch_End_Float >= 0");
-						for (SendtoArray = 0; SendtoArray < Extensions.get_length(SendTo); SendtoArray++)
+						for (SendToIndex = 0; SendToIndex < Extensions.get_length(SendTo); SendToIndex++)
 						{
-							SendTo[SendtoArray].SendMessage(Touch_End_FunctionName, Touch_End_Float);
+							SendTo[SendToIndex].SendMessage(Touch_End_FunctionName, Touch_End_Float);
 							print(RuntimeServices.op_Addition("Float = ", Touch_End_Float));
 						}
 					}
@@ -176,9 +176,9 @@ public class Touch_Up_Down_Send_Command : MonoBehaviour
 						if (!(Send_Touch_End_String) && !(Send_Touch_End_Integer) && !(Send_Touch_End_Float))
 						{
 							print("only function");
-							for (SendtoArray = 0; SendtoArray < Extensions.get_length(SendTo); SendtoArray++)
+							for (SendToIndex = 0; SendToIndex < Extensions.get_length(SendTo); SendToIndex++)
 							{
-								SendTo[SendtoArray].SendMessage(Touch_End_FunctionName);
+								SendTo[SendToIndex].SendMessage(Touch_End_FunctionName);
 							}
 						}
 					}
@@ -198,9 +198,9 @@ public class Touch_Up_Down_Send_Command : MonoBehaviour
 			if (Send_Touch_Same_String)
 			{
 				print("Touch_Same_StringMessage != null");
-				for (SendtoArray = 0; SendtoArray < Extensions.get_length(SendTo); SendtoArray++)
+				for (SendToIndex = 0; SendToIndex < Extensions.get_length(SendTo); SendToIndex++)
 				{
-					SendTo[SendtoArray].SendMessage(Touch_Same_FunctionName, Touch_Same_StringMessage);
+					SendTo[SendToIndex].SendMessage(Touch_Same_FunctionName, Touch_Same_StringMessage);
 					print(RuntimeServices.op_Addition("message = ", Touch_Same_StringMessage));
 				}
 			}
@@ -209,9 +209,9 @@ public class Touch_Up_Down_Send_Command : MonoBehaviour
 				if (Send_Touch_Same_Integer)
 				{
 					print("Touch_Same_Integer >= 0");
-					for (SendtoArray = 0; SendtoArray < Extensions.get_length(SendTo); SendtoArray++)
+					for (SendToIndex = 0; SendToIndex < Extensions.get_length(SendTo); SendToIndex++)
 					{
-						SendTo[SendtoArray].SendMessage(Touch_Same_FunctionName, Touch_Same_Integer);
+						SendTo[SendToIndex].SendMessage(Touch_Same_FunctionName, Touch_Same_Integer);
 						print(RuntimeServices.op_Addition("int = ", Touch_Same_Integer));
 					}
 				}
@@ -220,9 +220,9 @@ public class Touch_Up_Down_Send_Command : MonoBehaviour
 					if (Send_Touch_Same_Float)
 					{
 						print("Touch_Same_Float >= 0");
-						for (SendtoArray = 0; SendtoArray < Extensions.get_length(SendTo); SendtoArray++)
+						for (SendToIndex = 0; SendToIndex < Extensions.get_length(SendTo); SendToIndex++)
 						{
-							SendTo[SendtoArray].SendMessage(Touch_Same_FunctionName, Touch_Same_Float);
+							SendTo[SendToIndex].SendMessage(Touch_Same_FunctionName, Touch_Same_Float);
 							print(RuntimeServices.op_Addition("Float = ", Touch_Same_Float));
 						}
 					}
@@ -231,9 +231,9 @@ public class Touch_Up_Down_Send_Command : MonoBehaviour
 						if (Send_Touch_Same_Vector2)
 						{
 							print("Send_Touch_Same_Vector2");
-							for (SendtoArray = 0; SendtoArray < Extensions.get_length(SendTo); SendtoArray++)
+							for (SendToIndex = 0; SendToIndex < Extensions.get_length(SendTo); SendToIndex++)
 							{
-								SendTo[SendtoArray].SendMessage(Touch_Same_FunctionName, Touch_Same_Vector2);
+								SendTo[SendToIndex].SendMessage(Touch_Same_FunctionName, Touch_Same_Vector2);
 								print(RuntimeServices.op_Addition("Vector2 = ", Touch_Same_Vector2));
 							}
 						}
@@ -242,9 +242,9 @@ public class Touch_Up_Down_Send_Command : MonoBehaviour
 							if (Send_Touch_Same_Boolean)
 							{
 								print("Send_Touch_Same_Boolean");
-								for (SendtoArray = 0; SendtoArray < Extensions.get_length(SendTo); SendtoArray++)
+								for (SendToIndex = 0; SendToIndex < Extensions.get_length(SendTo); SendToIndex++)
 								{
-									SendTo[SendtoArray].SendMessage(Touch_Same_FunctionName, Touch_Same_Boolean);
+									SendTo[SendToIndex].SendMessage(Touch_Same_FunctionName, Touch_Same_Boolean);
 									print(RuntimeServices.op_Addition("Boolean = ", Touch_Same_Boolean));
 								}
 							}
@@ -253,9 +253,9 @@ public class Touch_Up_Down_Send_Command : MonoBehaviour
 								if (!(Send_Touch_Same_String) && !(Send_Touch_Same_Integer) && !(Send_Touch_Same_Float) && !(Send_Touch_Same_Vector2) && !(Send_Touch_Same_Boolean))
 								{
 									print("only function");
-									for (SendtoArray = 0; SendtoArray < Extensions.get_length(SendTo); SendtoArray++)
+									for (SendToIndex = 0; SendToIndex < Extensions.get_length(SendTo); SendToIndex++)
 									{
-										SendTo[SendtoArray].SendMessage(Touch_Same_FunctionName);
+										SendTo[SendToIndex].SendMessage(Touch_Same_FunctionName);
 									}
 								}
 							}
