@@ -152,14 +152,14 @@ public class Camera_Zoom : MonoBehaviour
 		{
 			Touch touch = Input.GetTouch(0);
 			Touch touch2 = Input.GetTouch(1);
-			Vector2 a = touch.position - touch2.position;
-			Vector2 a2 = touch.position - touch.deltaPosition - (touch2.position - touch2.deltaPosition);
+			Vector2 separation = touch.position - touch2.position;
+			Vector2 previousSeparation = touch.position - touch.deltaPosition - (touch2.position - touch2.deltaPosition);
 			// This is the change in finger separation since last frame. If the fingers spread from
-			// 100 px to 120 px, num = 0.05 × (100 − 120) = −1. With ZoomSpeed 2, z rises by 4, so
-			// the camera moves 4 units closer.
-			float num = moveFactor * (a2.magnitude - a.magnitude);
+			// 100 px to 120 px, pinchStep = 0.05 × (100 − 120) = −1. With ZoomSpeed 2, z rises by
+			// 4, so the camera moves 4 units closer.
+			float pinchStep = moveFactor * (previousSeparation.magnitude - separation.magnitude);
 			Vector3 localPosition = this.gameObject.transform.localPosition;
-			localPosition.z = this.gameObject.transform.localPosition.z - num * ZoomSpeed * 2f;
+			localPosition.z = this.gameObject.transform.localPosition.z - pinchStep * ZoomSpeed * 2f;
 			this.gameObject.transform.localPosition = localPosition;
 			Vector3 localPosition2 = this.gameObject.transform.localPosition;
 			localPosition2.z = Mathf.Clamp(this.gameObject.transform.localPosition.z, -maxZoom[ZoomMode], -minZoom[ZoomMode]);

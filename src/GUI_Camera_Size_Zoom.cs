@@ -75,12 +75,12 @@ public class GUI_Camera_Size_Zoom : MonoBehaviour
 	{
 		Touch touch = Input.GetTouch(0);
 		Touch touch2 = Input.GetTouch(1);
-		Vector2 a = touch.position - touch2.position;
-		Vector2 a2 = touch.position - touch.deltaPosition - (touch2.position - touch2.deltaPosition);
-		float num = a2.magnitude - a.magnitude;
+		Vector2 separation = touch.position - touch2.position;
+		Vector2 previousSeparation = touch.position - touch.deltaPosition - (touch2.position - touch2.deltaPosition);
+		float separationChange = previousSeparation.magnitude - separation.magnitude;
 		// Spreading the fingers shrinks the size. With a 20 px spread and ZoomSpeed 10, the size
 		// drops by 2.
-		this.gameObject.camera.orthographicSize = this.gameObject.camera.orthographicSize + num * ZoomSpeed * 0.01f;
+		this.gameObject.camera.orthographicSize = this.gameObject.camera.orthographicSize + separationChange * ZoomSpeed * 0.01f;
 		this.gameObject.camera.orthographicSize = Mathf.Clamp(this.gameObject.camera.orthographicSize, minZoom, maxZoom);
 	}
 }
