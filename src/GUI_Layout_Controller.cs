@@ -234,24 +234,24 @@ public class GUI_Layout_Controller : MonoBehaviour
         {
             if (Vertical_Boundary == Boundary.screen) //if vertical boundary is screen
             {
-                Horizontal_Far_Edge = Original_Screen_Background.transform.position.y + (Actual_Screen_Dimension.y / 2); //find far edge by background center add half of the height
-                Horizontal_Position = Horizontal_Far_Edge - (Actual_Screen_Dimension.y * Vertical_Offset); //object position is far edge minus screen height scaled by the set offset
+                Vertical_Far_Edge = Original_Screen_Background.transform.position.y + (Actual_Screen_Dimension.y / 2); //find far edge by background center add half of the height
+                Vertical_Position = Vertical_Far_Edge - (Actual_Screen_Dimension.y * Vertical_Offset); //object position is far edge minus screen height scaled by the set offset
                 //align anchor on object scaled object to the far edge plus offset, and half of width or height : Unity anchor/pivot = center
                 if (Anchoring_Point == Anchor_Type.upper_left || Anchoring_Point == Anchor_Type.upper_center || Anchoring_Point == Anchor_Type.upper_right)
                 {
                     // An upper anchor puts the object's top edge on the position, so the centre
                     // sits half a height below it.
-                    Final_Object_Position.y = Horizontal_Position - (Actual_Object_Dimension.y / 2);
+                    Final_Object_Position.y = Vertical_Position - (Actual_Object_Dimension.y / 2);
                 }
                 else if (Anchoring_Point == Anchor_Type.mid_left || Anchoring_Point == Anchor_Type.mid_center || Anchoring_Point == Anchor_Type.mid_right)
                 {
-                    Final_Object_Position.y = Horizontal_Position;
+                    Final_Object_Position.y = Vertical_Position;
                 }
                 else if (Anchoring_Point == Anchor_Type.lower_left || Anchoring_Point == Anchor_Type.lower_center || Anchoring_Point == Anchor_Type.lower_right)
                 {
                     // A lower anchor puts the object's bottom edge on the position, so the centre
                     // sits half a height above it.
-                    Final_Object_Position.y = Horizontal_Position + (Actual_Object_Dimension.y / 2);
+                    Final_Object_Position.y = Vertical_Position + (Actual_Object_Dimension.y / 2);
                 }
             }
             else if (Vertical_Boundary == Boundary.nearby_object) //if vertical boundary is nearby object
@@ -260,20 +260,20 @@ public class GUI_Layout_Controller : MonoBehaviour
                 Vertical_Nearby_Object_Dimension = new Vector2(Vertical_Nearby_Object.transform.localScale.x, Vertical_Nearby_Object.transform.localScale.y); //fetch the dimension of the nearby object
                 // The upper edge of the reference object is used. The offset then moves this
                 // object further up.
-                Horizontal_Far_Edge = Vertical_Nearby_Object_Position.y + (Vertical_Nearby_Object_Dimension.y / 2); //find the far edge by object position add half of the height
-                Horizontal_Position = Horizontal_Far_Edge + (Actual_Screen_Dimension.y * Vertical_Offset);  //object position is far edge plus screen height scaled by the set offset
+                Vertical_Far_Edge = Vertical_Nearby_Object_Position.y + (Vertical_Nearby_Object_Dimension.y / 2); //find the far edge by object position add half of the height
+                Vertical_Position = Vertical_Far_Edge + (Actual_Screen_Dimension.y * Vertical_Offset);  //object position is far edge plus screen height scaled by the set offset
                 //align anchor on object scaled object to the far edge plus offset, and half of width or height : Unity anchor/pivot = center 
                 if (Anchoring_Point == Anchor_Type.upper_left || Anchoring_Point == Anchor_Type.upper_center || Anchoring_Point == Anchor_Type.upper_right)
                 {
-                    Final_Object_Position.y = Horizontal_Position - (Actual_Object_Dimension.y / 2);
+                    Final_Object_Position.y = Vertical_Position - (Actual_Object_Dimension.y / 2);
                 }
                 else if (Anchoring_Point == Anchor_Type.mid_left || Anchoring_Point == Anchor_Type.mid_center || Anchoring_Point == Anchor_Type.mid_right)
                 {
-                    Final_Object_Position.y = Horizontal_Position;
+                    Final_Object_Position.y = Vertical_Position;
                 }
                 else if (Anchoring_Point == Anchor_Type.lower_left || Anchoring_Point == Anchor_Type.lower_center || Anchoring_Point == Anchor_Type.lower_right)
                 {
-                    Final_Object_Position.y = Horizontal_Position + (Actual_Object_Dimension.y / 2);
+                    Final_Object_Position.y = Vertical_Position + (Actual_Object_Dimension.y / 2);
                 }
             }
         }
@@ -283,20 +283,20 @@ public class GUI_Layout_Controller : MonoBehaviour
             // the object upward.
             if (Vertical_Boundary == Boundary.screen) //if vertical boundary is screen
             {
-                Horizontal_Far_Edge = Original_Screen_Background.transform.position.y - (Actual_Screen_Dimension.y / 2); //find far edge by background center subtract half of the height
-                Horizontal_Position = Horizontal_Far_Edge + (Actual_Screen_Dimension.y * Vertical_Offset); //object position is far edge plus screen height scaled by the set offset
+                Vertical_Far_Edge = Original_Screen_Background.transform.position.y - (Actual_Screen_Dimension.y / 2); //find far edge by background center subtract half of the height
+                Vertical_Position = Vertical_Far_Edge + (Actual_Screen_Dimension.y * Vertical_Offset); //object position is far edge plus screen height scaled by the set offset
                 //align anchor on object scaled object to the far edge plus offset, and half of width or height : Unity anchor/pivot = center
                 if (Anchoring_Point == Anchor_Type.upper_left || Anchoring_Point == Anchor_Type.upper_center || Anchoring_Point == Anchor_Type.upper_right)
                 {
-                    Final_Object_Position.y = Horizontal_Position - (Actual_Object_Dimension.y / 2);
+                    Final_Object_Position.y = Vertical_Position - (Actual_Object_Dimension.y / 2);
                 }
                 else if (Anchoring_Point == Anchor_Type.mid_left || Anchoring_Point == Anchor_Type.mid_center || Anchoring_Point == Anchor_Type.mid_right)
                 {
-                    Final_Object_Position.y = Horizontal_Position;
+                    Final_Object_Position.y = Vertical_Position;
                 }
                 else if (Anchoring_Point == Anchor_Type.lower_left || Anchoring_Point == Anchor_Type.lower_center || Anchoring_Point == Anchor_Type.lower_right)
                 {
-                    Final_Object_Position.y = Horizontal_Position + (Actual_Object_Dimension.y / 2);
+                    Final_Object_Position.y = Vertical_Position + (Actual_Object_Dimension.y / 2);
                 }
             }
             else if (Vertical_Boundary == Boundary.nearby_object) //if vertical boundary is nearby object
@@ -305,20 +305,20 @@ public class GUI_Layout_Controller : MonoBehaviour
                 Vertical_Nearby_Object_Dimension = new Vector2(Vertical_Nearby_Object.transform.localScale.x, Vertical_Nearby_Object.transform.localScale.y); //fetch the dimension of the nearby object
                 // The lower edge of the reference object is used. The offset then moves this
                 // object further down.
-                Horizontal_Far_Edge = Vertical_Nearby_Object_Position.y - (Vertical_Nearby_Object_Dimension.y / 2); //find the far edge by object position subtract half of the height
-                Horizontal_Position = Horizontal_Far_Edge - (Actual_Screen_Dimension.y * Vertical_Offset);  //object position is far edge minus screen height scaled by the set offset
+                Vertical_Far_Edge = Vertical_Nearby_Object_Position.y - (Vertical_Nearby_Object_Dimension.y / 2); //find the far edge by object position subtract half of the height
+                Vertical_Position = Vertical_Far_Edge - (Actual_Screen_Dimension.y * Vertical_Offset);  //object position is far edge minus screen height scaled by the set offset
                 //align anchor on object scaled object to the far edge plus offset, and half of width or height : Unity anchor/pivot = center 
                 if (Anchoring_Point == Anchor_Type.upper_left || Anchoring_Point == Anchor_Type.upper_center || Anchoring_Point == Anchor_Type.upper_right)
                 {
-                    Final_Object_Position.y = Horizontal_Position - (Actual_Object_Dimension.y / 2);
+                    Final_Object_Position.y = Vertical_Position - (Actual_Object_Dimension.y / 2);
                 }
                 else if (Anchoring_Point == Anchor_Type.mid_left || Anchoring_Point == Anchor_Type.mid_center || Anchoring_Point == Anchor_Type.mid_right)
                 {
-                    Final_Object_Position.y = Horizontal_Position;
+                    Final_Object_Position.y = Vertical_Position;
                 }
                 else if (Anchoring_Point == Anchor_Type.lower_left || Anchoring_Point == Anchor_Type.lower_center || Anchoring_Point == Anchor_Type.lower_right)
                 {
-                    Final_Object_Position.y = Horizontal_Position + (Actual_Object_Dimension.y / 2);
+                    Final_Object_Position.y = Vertical_Position + (Actual_Object_Dimension.y / 2);
 
                 }
             }
