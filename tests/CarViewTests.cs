@@ -85,7 +85,7 @@ namespace Tests
             Play("pinch 600 400 600 10");
             Assert.Equal(15f, Distance, 3);
             Play("tap Zoom_In");
-            Assert.Equal(15f - 1f / 60f, Distance, 3);
+            Assert.Equal(15f - Engine.FrameTime, Distance, 3);
             Play("tap Zoom_Near", "wait 12");
             Assert.InRange(Distance, 3.99f, 4.01f);
             Assert.False(Get<Camera_Zoom>("Cam1").autoZooming);
